@@ -37,26 +37,30 @@ public static class StubService
             }
 
             var name = request.Name.LocalName;
-            var response = new XElement(Tempuri + (name + "Response"));
+            string result = null;
             lock (messages)
             {
                 switch (name.EndsWith("V2") ? name[..^2] : name)
                 {
                     case "GetAllMessages":
-                        response.Add(new XElement(Tempuri + (name + "Result"), messages.ToString()));
+                        result = messages.ToString();
                         break;
                     case "GetTopMessages":
-                        var top = messages.Elements().Take((int)request.Element(Tempuri + "count"));
-                        response.Add(new XElement(Tempuri + (name + "Result"), new XElement(messages.Name, top).ToString()));
+                        result = new XElement(messages.Name, messages.Elements().Take((int)request.Element(Tempuri + "count"))).ToString();
                         break;
                     case "GetMessage":
-                        response.Add(new XElement(Tempuri + (name + "Result"), messages.Elements().FirstOrDefault()?.ToString() ?? ""));
+                        result = messages.Elements().FirstOrDefault()?.ToString() ?? "";
                         break;
                     case "MessageSuccessful":
                         var id = (string)request.Element(Tempuri + "messageId");
                         messages.Elements().Where(message => (string)message.Attribute("Id") == id).Remove();
                         break;
                 }
+            }
+            var response = new XElement(Tempuri + (name + "Response"));
+            if (result != null)
+            {
+                response.Add(new XElement(Tempuri + (name + "Result"), result));
             }
             await Send(context, response);
         });
